@@ -28,9 +28,9 @@ public class PushNotificator : MonoBehaviour
 		.EndInit();
     }
 
-    static void HandleNotification(OSNotificationOpenedResult resss)
+    static void HandleNotification(OSNotificationOpenedResult result)
     {
-        print("GameControllerExample:HandleNotification:message" + resss);
+        print("GameControllerExample:HandleNotification:message" + result);
     }
 
     void onRegisteredForPushNotifications(string token)
